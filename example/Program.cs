@@ -12,7 +12,6 @@ for(int i = 0; i + 1 < args.Length; i += 2){
 System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
 PlayerLoop.report = Console.WriteLine;
 Scene scene = new Scene(language == "Russian" ? SystemLanguage.Russian : SystemLanguage.English, gyro != "no", prefs);
-PlayerLoop.Frame();
 
 string line;
 while((line = Console.ReadLine()) != null && line.Trim() != "quit"){
@@ -39,11 +38,11 @@ static void Show(Scene scene) {
 		Console.WriteLine("intro: " + intro.text_gyro_support.text + " [" + intro.img_support.sprite.name + "]");
 		Console.WriteLine("intro button: " + intro.text_start.text);
 	}
-	Console.WriteLine("ray " + Shown(scene.ball.ray_effect.activeSelf) + ", radar marker " + Shown(scene.ball.targetpoint_on_radar.activeSelf)
-		+ " at " + scene.ball.targetpoint_on_radar.transform.rotation.eulerAngles.y + ", menu button " + Shown(scene.ball.button_menu.activeSelf)
-		+ ", character " + Shown(scene.cat.GetComponent<Renderer>().enabled));
+	Console.WriteLine("ray " + Shown(scene.ball.ray_effect) + ", radar marker " + Shown(scene.ball.targetpoint_on_radar)
+		+ " at " + scene.ball.targetpoint_on_radar.transform.rotation.eulerAngles.y + ", menu button " + Shown(scene.ball.button_menu)
+		+ ", character " + Shown(scene.cat));
 	Console.WriteLine("ball y angle " + scene.ball.transform.rotation.eulerAngles.y + ", timein " + giroscope.timein + ", poketball " + giroscope.poketball
 		+ ", cat_find " + (PlayerPrefs.HasKey("cat_find") ? PlayerPrefs.GetFloat("cat_find").ToString() : "none") + ", time scale " + Time.timeScale);
 }
 
-static string Shown(bool shown) {return shown ? "shown" : "hidden";}
+static string Shown(GameObject o) {return Scene.Shown(o) ? "shown" : "hidden";}

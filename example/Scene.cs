@@ -57,9 +57,17 @@ public class Scene {
 		spin.speedy = 90;
 		spin.speedz = 90;
 		new GameObject("admob").AddComponent<AdmobVNTIS_Interstitial>();
+		// The launch's first frame.
+		PlayerLoop.Frame();
 	}
 
 	static Text Text(string name) {return new GameObject(name).AddComponent<Text>();}
+
+	// Whether the last frame rendered the object: active after Update, and its renderer enabled.
+	public static bool Shown(GameObject o) {
+		Renderer renderer = o.GetComponent<Renderer>();
+		return PlayerLoop.rendered.Contains(o) && (renderer == null || renderer.enabled);
+	}
 
 	public void Wait(float seconds) {
 		for(int i = 0; i < System.Math.Round(seconds / PlayerLoop.frameStep); i++){PlayerLoop.Frame();}

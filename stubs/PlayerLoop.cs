@@ -1,6 +1,6 @@
 // Stand-in for the Unity player's loop: the host opens a scene, adds its objects, then steps
 // frames. Each frame calls, on the behaviours of active objects, Start once, FixedUpdate in
-// fixed steps, Update, then OnGUI, found by name as Unity finds them.
+// fixed steps, Update, then renders the scene and calls OnGUI, found by name as Unity finds them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +14,8 @@ namespace UnityEngine {
 		public static Action<string> report = message => {};
 		// What the last frame's OnGUI drew.
 		public static readonly List<string> drawn = new List<string>();
+		// The objects that the last frame's scene rendering saw active: after Update, before OnGUI.
+		public static readonly HashSet<GameObject> rendered = new HashSet<GameObject>();
 		// A touch at a screen point (y down from the top), for the next frame's OnGUI.
 		public static (float x, float y)? tap;
 		internal static readonly List<GameObject> objects = new List<GameObject>();
@@ -25,6 +27,7 @@ namespace UnityEngine {
 			objects.Clear();
 			started.Clear();
 			drawn.Clear();
+			rendered.Clear();
 			tap = null;
 			fixedTime = 0;
 			Time.timeScale = 1;
@@ -42,6 +45,8 @@ namespace UnityEngine {
 			}
 			Time.inFixedUpdate = false;
 			foreach(MonoBehaviour b in Behaviours()){Call(b, "Update");}
+			rendered.Clear();
+			rendered.UnionWith(objects.Where(o => o.activeSelf));
 			drawn.Clear();
 			foreach(MonoBehaviour b in Behaviours()){Call(b, "OnGUI");}
 			tap = null;
