@@ -15,7 +15,7 @@ namespace UnityEngine {
 		public static Color blue { get { return new Color(0, 0, 1, 1); } }
 	}
 
-	public enum TextAnchor { UpperLeft, UpperCenter }
+	public enum TextAnchor { UpperCenter }
 
 	public class GUIStyleState {
 		public Color textColor;

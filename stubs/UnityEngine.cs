@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine, not the engine: only the members that the game's scripts call,
 // so that they build and run under a host (example/) that steps frames through PlayerLoop.
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
