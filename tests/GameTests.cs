@@ -37,7 +37,7 @@ public class GameTests : IDisposable {
 
 	void TapBall() {scene.Tap(540, 1780);}
 	void TapCardClose() {scene.Tap(540, 1700);}
-	bool Drawn(string text) {return PlayerLoop.drawn.Contains(text) || PlayerLoop.drawn.Exists(d => d.StartsWith(text + " at"));}
+	bool Drawn(string text) {return PlayerLoop.drawn.Exists(d => d.StartsWith(text + " at "));}
 	static float Angle(GameObject o) {return o.transform.rotation.eulerAngles.y;}
 
 	[Fact]
