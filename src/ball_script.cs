@@ -112,10 +112,10 @@ public class ball_script : MonoBehaviour {
 				targetpoint_on_radar.SetActive(true);
 				targetpoint_on_radar.transform.localRotation = Quaternion.Euler(90.0f,0*-1,0.0f);
 			}
-			// The spin accumulates in OnGUI, which Unity may call several times per frame for
-			// layout and repaint events. The effective turn rate can thus be higher than
-			// spin_speed degrees per second. rotate_y is never wrapped.
-			rotate_y += spin_speed * Time.deltaTime;
+			// OnGUI runs once per GUI event, several times a frame, so the spin accumulates only
+			// in the one Repaint event of a frame and turns spin_speed degrees per second.
+			// rotate_y is never wrapped.
+			if(Event.current.type == EventType.Repaint){rotate_y += spin_speed * Time.deltaTime;}
 			transform.rotation = Quaternion.Euler(0.0f,rotate_y,0.0f);
 			if (button_ball_press == false){
 				// While the collection menu is open the throw is blocked even when on target, and

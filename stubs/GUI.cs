@@ -1,5 +1,5 @@
-// Stand-in for Unity's immediate-mode GUI: nothing is drawn; each call is recorded in
-// PlayerLoop.drawn, and a button answers the tap that the host queued.
+// Stand-in for Unity's immediate-mode GUI: nothing is drawn; each call in the Repaint event is
+// recorded in PlayerLoop.drawn, and a button answers, in the MouseUp event, the tap that the host queued.
 namespace UnityEngine {
 	public struct Rect {
 		public float x, y, width, height;
@@ -16,6 +16,14 @@ namespace UnityEngine {
 	}
 
 	public enum TextAnchor { UpperCenter }
+
+	public enum EventType { Layout, MouseUp, Repaint }
+
+	// The GUI event that the current OnGUI call handles.
+	public class Event {
+		public static Event current = new Event();
+		public EventType type = EventType.Repaint;
+	}
 
 	public class GUIStyleState {
 		public Color textColor;
@@ -35,15 +43,17 @@ namespace UnityEngine {
 	public static class GUI {
 		public static GUISkin skin = new GUISkin();
 
-		public static void Label(Rect position, string text) {PlayerLoop.drawn.Add("label \"" + text + "\" at " + position);}
-		public static void DrawTexture(Rect position, Texture image) {PlayerLoop.drawn.Add("texture " + image.name + " at " + position);}
+		public static void Label(Rect position, string text) {Draw("label \"" + text + "\" at " + position);}
+		public static void DrawTexture(Rect position, Texture image) {Draw("texture " + image.name + " at " + position);}
 
-		// True when the queued tap lies inside the rect; the tap is used up.
+		// In the MouseUp event, true when the queued tap lies inside the rect; the tap is used up.
 		public static bool Button(Rect position, Texture image, GUIStyle style) {
-			PlayerLoop.drawn.Add("button " + image.name + " at " + position);
-			if(PlayerLoop.tap == null || !position.Contains(PlayerLoop.tap.Value.x, PlayerLoop.tap.Value.y)){return false;}
+			Draw("button " + image.name + " at " + position);
+			if(Event.current.type != EventType.MouseUp || PlayerLoop.tap == null || !position.Contains(PlayerLoop.tap.Value.x, PlayerLoop.tap.Value.y)){return false;}
 			PlayerLoop.tap = null;
 			return true;
 		}
+
+		static void Draw(string drawing) {if(Event.current.type == EventType.Repaint){PlayerLoop.drawn.Add(drawing);}}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Unity player's loop: the host opens a scene, adds its objects, then steps
 // frames. Each frame calls, on the behaviours of active objects, Start once, FixedUpdate in
-// fixed steps, Update, then renders the scene and calls OnGUI, found by name as Unity finds them.
+// fixed steps, Update, then renders the scene and calls OnGUI once a GUI event (Layout, the tap's
+// MouseUp, Repaint), found by name as Unity finds them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,7 +49,10 @@ namespace UnityEngine {
 			rendered.Clear();
 			rendered.UnionWith(objects.Where(o => o.activeSelf));
 			drawn.Clear();
-			foreach(MonoBehaviour b in Behaviours()){Call(b, "OnGUI");}
+			foreach(EventType type in tap == null ? new[] { EventType.Layout, EventType.Repaint } : new[] { EventType.Layout, EventType.MouseUp, EventType.Repaint }){
+				Event.current = new Event { type = type };
+				foreach(MonoBehaviour b in Behaviours()){Call(b, "OnGUI");}
+			}
 			tap = null;
 		}
 
