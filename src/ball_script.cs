@@ -67,9 +67,10 @@ public class ball_script : MonoBehaviour {
 		// stopped.
 		if((time_pause_sound == true) && (time_out_nosound <= 0.1f)){time_out_nosound += 2.0f;audio.Stop();time_pause_sound = false;}
 		// The first countdown runs only while the player stays on target. Losing aim cancels the
-		// throw outright, and OnGUI then restores the 3.5/1.5 s timers. Re-aiming therefore
-		// restarts the full delay rather than resuming it.
-		if(button_ball_press == true){if(see_on_cat == true){timetodeath -= Time.deltaTime;}else{button_ball_press = false;}}
+		// throw outright, also during the 1.5 s wait, which it ends and calls the character back;
+		// OnGUI then restores the 3.5/1.5 s timers. Re-aiming therefore restarts the full delay
+		// rather than resuming it.
+		if(button_ball_press == true){if(see_on_cat == true){timetodeath -= Time.deltaTime;}else{button_ball_press = false;timewait = false;cat_script.mydeath = false;}}
 		if(timewait == true){timetowait -= Time.deltaTime;}
 		// When the first countdown ends, the ray and radar marker are hidden and
 		// cat_script.mydeath is raised. timewait then starts the second countdown. This branch

@@ -163,6 +163,23 @@ public class GameTests : IDisposable {
 	}
 
 	[Fact]
+	public void AimLostWhileCharacterRunsAwayCancelsThrow() {
+		Found();
+		scene.Tilt(30, 100);
+		TapBall();
+		scene.Wait(3.6f);
+		scene.Tilt(30, 130);
+		scene.Wait(0.5f);
+		Assert.True(Scene.Shown(scene.cat));
+		scene.Tilt(30, 100);
+		TapBall();
+		scene.Wait(3.6f);
+		Assert.False(ball_script.caught_cat);
+		scene.Wait(1.5f);
+		Assert.True(ball_script.caught_cat);
+	}
+
+	[Fact]
 	public void TapThatCannotThrowPlaysError() {
 		Launch().intro.button_start();
 		scene.Wait(1);
