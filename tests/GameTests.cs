@@ -147,12 +147,16 @@ public class GameTests : IDisposable {
 		Assert.True(Drawn("texture cat" + PlayerPrefs.GetFloat("cat_find").ToString("00")));
 	}
 
-	[Fact]
-	public void AimLostBeforeRunAwayCancelsThrow() {
+	// Aim lost before the character runs away, or during the 1.5 s wait after: either cancels the
+	// throw, calls the character back, and a new throw takes the full 5 s again.
+	[Theory]
+	[InlineData(2)]
+	[InlineData(3.6f)]
+	public void AimLostBeforeTheCardCancelsThrow(float secondsOnTarget) {
 		Found();
 		scene.Tilt(30, 100);
 		TapBall();
-		scene.Wait(2);
+		scene.Wait(secondsOnTarget);
 		scene.Tilt(30, 130);
 		scene.Wait(4);
 		Assert.False(ball_script.caught_cat);
@@ -160,17 +164,7 @@ public class GameTests : IDisposable {
 		Assert.False(Scene.Shown(scene.ball.ray_effect));
 		Assert.True(Scene.Shown(scene.ball.button_menu));
 		Assert.True(Scene.Shown(scene.cat));
-	}
 
-	[Fact]
-	public void AimLostWhileCharacterRunsAwayCancelsThrow() {
-		Found();
-		scene.Tilt(30, 100);
-		TapBall();
-		scene.Wait(3.6f);
-		scene.Tilt(30, 130);
-		scene.Wait(0.5f);
-		Assert.True(Scene.Shown(scene.cat));
 		scene.Tilt(30, 100);
 		TapBall();
 		scene.Wait(3.6f);
