@@ -59,7 +59,7 @@ public class ball_script : MonoBehaviour {
 
 	void Update () {
 		// The cooldown decreases only while it is non-negative, so it settles just below zero.
-		// That way line 56 can fire immediately on the first loss of aim.
+		// That way the cut-off below can fire immediately on the first loss of aim.
 		if(time_out_nosound >= 0){time_out_nosound -= Time.deltaTime;}
 		// Audio is stopped only once the cooldown has nearly run out, and 2 s is then added. For
 		// example, a cooldown near -0.01 becomes about 1.99, so while aim is lost the clip is cut
@@ -74,8 +74,8 @@ public class ball_script : MonoBehaviour {
 		if(timewait == true){timetowait -= Time.deltaTime;}
 		// When the first countdown ends, the ray and radar marker are hidden and
 		// cat_script.mydeath is raised. timewait then starts the second countdown. This branch
-		// runs again every frame until line 60 clears button_ball_press, so these flags are set
-		// repeatedly during the 1.5 s wait.
+		// runs again every frame until the catch below clears button_ball_press, so these flags
+		// are set repeatedly during the 1.5 s wait.
 		if((timetodeath <= 0) && (button_ball_press == true)){cat_script.mydeath = true;targetpoint_on_radar.SetActive(false);ray_effect.active = false;timewait = true;}//таймер задержки убегания кота
 		// The catch completes only after both timers expire while the press is still live: 3.5 s
 		// of aiming plus 1.5 s of waiting, 5 s in total. It spends one ball, hands control to the
@@ -125,14 +125,14 @@ public class ball_script : MonoBehaviour {
 					// The throw button is a square one seventh of the screen width, centred
 					// horizontally, with its top one fifth of the width above the bottom edge. For
 					// example, at 1080×1920 integer division gives a size of 154, x=463 and
-					// y=1704. The same rectangle is used at lines 100 and 107 so the button does
-					// not move between states.
+					// y=1704. The two error-only buttons below use the same rectangle so the button
+					// does not move between states.
 					if(GUI.Button(new Rect((Screen.width/2)-((Screen.width/7)/2),(Screen.height)-(Screen.width/5),(Screen.width/7),(Screen.width/7)),button_ball, GUIStyle.none)){
 						button_menu.SetActive(false);
 						ray_effect.active = true;
-						// The ball count is saved at the moment of the throw, before line 60
-						// subtracts this throw's ball. The stored value is therefore one higher
-						// than the live count until the next save.
+						// The ball count is saved at the moment of the throw, before the catch in
+						// Update subtracts this throw's ball. The stored value is therefore one
+						// higher than the live count until the next save.
 						PlayerPrefs.SetFloat("poketballs", giroscope.poketball);
 						// The fast spin of 350 marks an active throw. The slow spin of 30 is
 						// restored in the not-aiming branch, and the spin becomes 50 after a
@@ -170,9 +170,9 @@ public class ball_script : MonoBehaviour {
 			}
 		}else{
 			// Once a cat is active but before the card is shown, and outside the collection menu
-			// and intro, the throw button only plays the error sound. This state is entered
-			// through line 60, which sets both cat_active and caught_cat, so the check is skipped
-			// while the card is up.
+			// and intro, the throw button only plays the error sound. After a throw this state is
+			// entered through the catch in Update, which sets both cat_active and caught_cat, so
+			// the check is skipped while the card is up.
 			if((giroscope.cat_active == true) && (giroscope.menu_collection == false) && (caught_cat == false) && (intro.start_intro == false)){
 				if(GUI.Button(new Rect((Screen.width/2)-((Screen.width/7)/2),(Screen.height)-(Screen.width/5),(Screen.width/7),(Screen.width/7)),button_ball, GUIStyle.none)){
 					audio.clip = error;audio.Play();
@@ -233,7 +233,7 @@ public class ball_script : MonoBehaviour {
 					// on a repeat catch leaves the collection unchanged.
 					PlayerPrefs.SetFloat("cat_save_01", 1f);
 					// Clearing caught_cat ends the card on the next GUI call. giroscope.cat_active
-					// is left as line 60 set it.
+					// is left as the catch in Update set it.
 					caught_cat = false;Time.timeScale = 1;button_menu.SetActive(true);
 					giroscope.nashel = false;
 					AdmobVNTIS_Interstitial._showInterstitialImmediately();
