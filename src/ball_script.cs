@@ -191,12 +191,12 @@ public class ball_script : MonoBehaviour {
 			GUI.skin.label.normal.textColor = Color.white;
 			// A language value of 1 selects Russian, and anything else selects English. If the key
 			// is absent, the last read value is kept, which starts at 0 and so gives English.
-			if(PlayerPrefs.HasKey("language")==true){language_nomber = language_nomber = PlayerPrefs.GetFloat("language");}
+			if(PlayerPrefs.HasKey("language")==true){language_nomber = PlayerPrefs.GetFloat("language");}
 			// cat_find selects the card, with values 1 to 12 each mapped to one character block.
 			// With any other value, or with the key absent while cat_nomber is still 0, only the
 			// background and title are drawn. No close button appears then, so caught_cat stays
 			// true and time stays frozen.
-			if(PlayerPrefs.HasKey("cat_find")==true){cat_nomber = cat_nomber = PlayerPrefs.GetFloat("cat_find");}
+			if(PlayerPrefs.HasKey("cat_find")==true){cat_nomber = PlayerPrefs.GetFloat("cat_find");}
 			GUI.DrawTexture(new Rect(0,0, Screen.width, Screen.height ), background);
 			if(language_nomber == 1f){GUI.Label(new Rect((Screen.width/2)-((Screen.width/2)/2),(Screen.height/15),(Screen.width/2),(Screen.height/15)),"Вы поймали");
 			}else{GUI.Label(new Rect((Screen.width/2)-((Screen.width/2)/2),(Screen.height/15),(Screen.width/2),(Screen.height/15)),"You found");}
