@@ -111,7 +111,7 @@ public class ball_script : MonoBehaviour {
 				// stays fixed at 0°, so the ball can be thrown at any time.
 				see_on_cat = true;
 				targetpoint_on_radar.SetActive(true);
-				targetpoint_on_radar.transform.localRotation = Quaternion.Euler(90.0f,0*-1,0.0f);
+				targetpoint_on_radar.transform.localRotation = Quaternion.Euler(90.0f,0.0f,0.0f);
 			}
 			// OnGUI runs once per GUI event, several times a frame, so the spin accumulates only
 			// in the one Repaint event of a frame and turns spin_speed degrees per second.
